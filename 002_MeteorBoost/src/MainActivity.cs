@@ -8,7 +8,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Android.Content.Res;
-using ClassLibraryMBU;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Webkit;

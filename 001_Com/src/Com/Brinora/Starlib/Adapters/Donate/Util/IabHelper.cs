@@ -360,6 +360,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_;
+
 		static Delegate cb_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 #pragma warning disable 0169
 		/// <summary>
@@ -385,6 +387,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 			__this.LaunchPurchaseFlow (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 
 		static Delegate cb_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -415,6 +419,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 		}
 #pragma warning restore 0169
 
+		static IntPtr id_launchPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
+
 		static Delegate cb_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_;
 #pragma warning disable 0169
 		/// <summary>
@@ -439,6 +445,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 			__this.LaunchSubscriptionPurchaseFlow (p0, p1, p2, p3);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_;
 
 		static Delegate cb_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -465,6 +473,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 			__this.LaunchSubscriptionPurchaseFlow (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		static IntPtr id_launchSubscriptionPurchaseFlow_Landroid_app_Activity_Ljava_lang_String_ILcom_brinora_starlib_adapters_donate_util_IabHelper_OnIabPurchaseFinishedListener_Ljava_lang_String_;
 
 		static Delegate cb_queryInventory_ZLjava_util_List_;
 #pragma warning disable 0169

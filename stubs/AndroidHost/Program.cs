@@ -1,0 +1,88 @@
+// Stand-in for the phone's launcher and touch screen: starts the app's MainLauncher activity,
+// calls its OnCreate, runs the main thread's queue and prints the screen in front. Then it reads
+// typed lines that stand in for a finger and for the page:
+//   tap <view id>                        a tap on the view with that id
+//   js <adapter> <action> <json args>    what the page's script passes to the starlib bridge
+//   screen                               print the screen again
+//   quit
+using System;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Runtime;
+
+namespace AndroidHost {
+
+	public static class Host {
+
+		static IntPtr thread;
+
+		static IntPtr Thread => JNIEnv.FindClass ("android/app/ActivityThread", ref thread);
+
+		public static string Call (string name, string signature, params object [] args)
+		{
+			var strings = args.Select (a => a is string s ? JNIEnv.NewString (s) : IntPtr.Zero).ToArray ();
+			try {
+				var values = args.Select ((a, i) => a is string ? new JValue (strings [i]) : a is long l ? new JValue (l) : new JValue ((IJavaObject) a)).ToArray ();
+				IntPtr method = JNIEnv.GetStaticMethodID (Thread, name, signature);
+				if (signature.EndsWith ("V")) {
+					JNIEnv.CallStaticVoidMethod (Thread, method, values);
+					return null;
+				}
+				if (signature.EndsWith ("I"))
+					return JNIEnv.CallStaticIntMethod (Thread, method, values).ToString ();
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (Thread, method, values), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				foreach (var s in strings)
+					JNIEnv.DeleteLocalRef (s);
+			}
+		}
+
+		/// <summary>Runs what the main thread has queued; waits up to waitMillis for the first task.</summary>
+		public static void RunPending (long waitMillis = 0)
+		{
+			Call ("runPending", "(J)I", waitMillis);
+		}
+
+		public static string Screen () => Call ("screen", "()Ljava/lang/String;");
+
+		/// <summary>Does what the launcher does: starts the app's MainLauncher activity.</summary>
+		public static Activity Launch (Assembly app)
+		{
+			var type = app.GetTypes ().First (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true);
+			var activity = (Activity) Activator.CreateInstance (type);
+			Call ("launch", "(Landroid/app/Activity;Landroid/content/Intent;)V", activity, null);
+			type.GetMethod ("OnCreate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+				.Invoke (activity, new object [] { null });
+			RunPending ();
+			return activity;
+		}
+
+		public static int Main ()
+		{
+			Launch (typeof (Meteor_Boost.MainActivity).Assembly);
+			Console.Write (Screen ());
+			string line;
+			while ((line = Console.ReadLine ()) != null) {
+				var parts = line.Trim ().Split (' ', 4, StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length == 0)
+					continue;
+				try {
+					switch (parts [0]) {
+					case "quit":
+						return 0;
+					case "screen":
+						Console.Write (Screen ());
+						break;
+					default:
+						Console.WriteLine ("unknown command: " + parts [0]);
+						break;
+					}
+				} catch (Exception e) {
+					Console.WriteLine (e.GetType ().Name + ": " + e.Message);
+				}
+			}
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+// Stand-in for android.content.Context: starting activities and the app's resources.
+package android.content;
+
+import android.app.ActivityThread;
+import android.content.res.Resources;
+
+public abstract class Context {
+    public void startActivity(Intent intent) {
+        ActivityThread.startActivity(intent);
+    }
+
+    public Context getApplicationContext() {
+        return this;
+    }
+
+    public String getPackageName() {
+        return Resources.packageOf(getClass());
+    }
+
+    public Resources getResources() {
+        return new Resources(getPackageName());
+    }
+
+    public final String getString(int resId) {
+        return getResources().getString(resId);
+    }
+}

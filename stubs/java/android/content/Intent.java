@@ -1,0 +1,26 @@
+// Stand-in for android.content.Intent: the class to start and its extras.
+package android.content;
+
+import android.os.Bundle;
+
+public class Intent {
+    private Class<?> component;
+    private final Bundle extras = new Bundle();
+
+    public Intent() {
+    }
+
+    public Intent(Context packageContext, Class<?> cls) {
+        this.component = cls;
+    }
+
+    public Class<?> getComponentClass() { return component; }
+    public Bundle getExtras() { return new Bundle(extras); }
+    public Intent putExtras(Bundle b) { extras.putAll(b); return this; }
+    public Intent putExtra(String key, String value) { extras.putString(key, value); return this; }
+    public Intent putExtra(String key, int value) { extras.putInt(key, value); return this; }
+    public Intent putExtra(String key, boolean value) { extras.putBoolean(key, value); return this; }
+    public String getStringExtra(String key) { return extras.getString(key); }
+    public int getIntExtra(String key, int fallback) { return extras.getInt(key, fallback); }
+    public boolean getBooleanExtra(String key, boolean fallback) { return extras.getBoolean(key, fallback); }
+}

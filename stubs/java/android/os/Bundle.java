@@ -1,0 +1,45 @@
+// Stand-in for android.os.Bundle: a map of keyed values.
+package android.os;
+
+import java.util.LinkedHashMap;
+import java.util.Map;
+import java.util.Set;
+
+public final class Bundle {
+    private final Map<String, Object> values = new LinkedHashMap<>();
+
+    public Bundle() {
+    }
+
+    public Bundle(Bundle other) {
+        values.putAll(other.values);
+    }
+
+    public Set<String> keySet() { return values.keySet(); }
+    public boolean containsKey(String key) { return values.containsKey(key); }
+    public Object get(String key) { return values.get(key); }
+    public void putAll(Bundle other) { values.putAll(other.values); }
+    public void putString(String key, String value) { values.put(key, value); }
+    public void putInt(String key, int value) { values.put(key, value); }
+    public void putBoolean(String key, boolean value) { values.put(key, value); }
+
+    public String getString(String key) {
+        Object v = values.get(key);
+        return v == null ? null : v.toString();
+    }
+
+    public int getInt(String key, int fallback) {
+        Object v = values.get(key);
+        return v instanceof Integer ? (Integer) v : fallback;
+    }
+
+    public boolean getBoolean(String key, boolean fallback) {
+        Object v = values.get(key);
+        return v instanceof Boolean ? (Boolean) v : fallback;
+    }
+
+    @Override
+    public String toString() {
+        return "Bundle" + values;
+    }
+}
