@@ -46,6 +46,19 @@ namespace AndroidHost {
 
 		public static string Screen () => Call ("screen", "()Ljava/lang/String;");
 
+		/// <summary>The activity in front, as the peer type asked for.</summary>
+		public static T Front<T> () where T : class, IJavaObject
+		{
+			IntPtr method = JNIEnv.GetStaticMethodID (Thread, "front", "()Landroid/app/Activity;");
+			return Java.Lang.Object.GetObject<T> (JNIEnv.CallStaticObjectMethod (Thread, method), JniHandleOwnership.TransferLocalRef);
+		}
+
+		/// <summary>What the page's script passes to the starlib bridge; returns the scripts the page got back.</summary>
+		public static string Js (string adapter, string action, string argsJson)
+		{
+			return Call ("js", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", adapter, action, argsJson);
+		}
+
 		/// <summary>Does what the launcher does: starts the app's MainLauncher activity.</summary>
 		public static Activity Launch (Assembly app)
 		{
@@ -73,6 +86,12 @@ namespace AndroidHost {
 						return 0;
 					case "screen":
 						Console.Write (Screen ());
+						break;
+					case "tap" when parts.Length == 2:
+						Console.WriteLine (Call ("tap", "(Ljava/lang/String;)Ljava/lang/String;", parts [1]));
+						break;
+					case "js" when parts.Length >= 3:
+						Console.WriteLine (Js (parts [1], parts [2], parts.Length == 4 ? parts [3] : "[]"));
 						break;
 					default:
 						Console.WriteLine ("unknown command: " + parts [0]);

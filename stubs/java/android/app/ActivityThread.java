@@ -3,6 +3,9 @@
 package android.app;
 
 import android.content.Intent;
+import android.view.View;
+import android.view.ViewGroup;
+import android.webkit.WebView;
 import java.util.ArrayList;
 import java.util.List;
 import java.util.concurrent.LinkedBlockingQueue;
@@ -63,6 +66,47 @@ public final class ActivityThread {
 
     public static synchronized List<Activity> stack() {
         return new ArrayList<>(stack);
+    }
+
+    private static int calls;
+
+    /**
+     * The host's js line: what the page's script passes to the screen's JavaScript interface,
+     * exec(adapter, action, argsJson, callbackId); returns the scripts the page got back.
+     */
+    public static String js(String adapter, String action, String argsJson) throws Exception {
+        WebView web = find(front() == null ? null : front().getContentView(), WebView.class);
+        if (web == null || web.getInterfaceNames().isEmpty()) return "not available";
+        int before = web.getScripts().size();
+        web.callInterface(web.getInterfaceNames().get(0), "exec", adapter, action, argsJson, "host" + (++calls));
+        runPending(0);
+        List<String> scripts = web.getScripts();
+        return String.join("\n", scripts.subList(before, scripts.size()));
+    }
+
+    /** The host's tap line: a tap on the view with that id name in the screen in front. */
+    public static String tap(String idName) throws InterruptedException {
+        Activity front = front();
+        View view = null;
+        if (front != null && front.getContentView() != null) {
+            int id = front.getResources().getIdentifier(idName, "id", null);
+            if (id != 0) view = front.getContentView().findViewById(id);
+        }
+        if (view == null || !view.performClick()) return "not available";
+        runPending(0);
+        return "tapped " + idName;
+    }
+
+    static <T extends View> T find(View view, Class<T> type) {
+        if (type.isInstance(view)) return type.cast(view);
+        if (view instanceof ViewGroup) {
+            ViewGroup group = (ViewGroup) view;
+            for (int i = 0; i < group.getChildCount(); i++) {
+                T found = find(group.getChildAt(i), type);
+                if (found != null) return found;
+            }
+        }
+        return null;
     }
 
     public static String screen() {
