@@ -21,17 +21,23 @@ namespace AndroidHost {
 
 		public static string Call (string name, string signature, params object [] args)
 		{
+			return CallStatic (Thread, name, signature, args);
+		}
+
+		/// <summary>Calls a static Java method with string, long or Java object arguments; returns its result as text.</summary>
+		public static string CallStatic (IntPtr jclass, string name, string signature, params object [] args)
+		{
 			var strings = args.Select (a => a is string s ? JNIEnv.NewString (s) : IntPtr.Zero).ToArray ();
 			try {
 				var values = args.Select ((a, i) => a is string ? new JValue (strings [i]) : a is long l ? new JValue (l) : new JValue ((IJavaObject) a)).ToArray ();
-				IntPtr method = JNIEnv.GetStaticMethodID (Thread, name, signature);
+				IntPtr method = JNIEnv.GetStaticMethodID (jclass, name, signature);
 				if (signature.EndsWith ("V")) {
-					JNIEnv.CallStaticVoidMethod (Thread, method, values);
+					JNIEnv.CallStaticVoidMethod (jclass, method, values);
 					return null;
 				}
 				if (signature.EndsWith ("I"))
-					return JNIEnv.CallStaticIntMethod (Thread, method, values).ToString ();
-				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (Thread, method, values), JniHandleOwnership.TransferLocalRef);
+					return JNIEnv.CallStaticIntMethod (jclass, method, values).ToString ();
+				return JNIEnv.GetString (JNIEnv.CallStaticObjectMethod (jclass, method, values), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				foreach (var s in strings)
 					JNIEnv.DeleteLocalRef (s);

@@ -51,6 +51,11 @@ namespace Android.App {
 		public bool MainLauncher { get; set; }
 	}
 
+	public enum Result {
+		Canceled = 0,
+		Ok = -1,
+	}
+
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Android.Content.Context {
 		static IntPtr java_class_handle;
@@ -72,6 +77,13 @@ namespace Android.App {
 		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState)
 		{
 			JNIEnv.CallNonvirtualVoidMethod (Handle, class_ref, JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/os/Bundle;)V"), new JValue (savedInstanceState));
+		}
+
+		[Register ("onActivityResult", "(IILandroid/content/Intent;)V", "GetOnActivityResult_IILandroid_content_Intent_Handler")]
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data)
+		{
+			JNIEnv.CallNonvirtualVoidMethod (Handle, class_ref, JNIEnv.GetMethodID (class_ref, "onActivityResult", "(IILandroid/content/Intent;)V"),
+				new JValue (requestCode), new JValue ((int) resultCode), new JValue (data));
 		}
 
 		public void StartActivity (Type type)

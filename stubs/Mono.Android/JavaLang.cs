@@ -40,6 +40,7 @@ namespace Java.Lang {
 			handle = JNIEnv.NewGlobalRef (value);
 			JNIEnv.Dispose (value, transfer);
 			ManagedPeers.Add (this);
+			ManagedPeers.BindOverrides (this);
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject

@@ -165,13 +165,28 @@ namespace Android.Runtime {
 			return type.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> (false) != null);
 		}
 
+		static long Keep (IJavaObject peer)
+		{
+			lock (gate) {
+				proxied [++nextProxyId] = peer;
+				return nextProxyId;
+			}
+		}
+
+		// The Java peer of a managed subclass of a bound class: Java's stand-ins call its
+		// overrides through mono.android.ManagedPeer.dispatch.
+		internal static void BindOverrides (IJavaObject peer)
+		{
+			var type = peer.GetType ();
+			if (type.GetCustomAttribute<RegisterAttribute> (false) != null || NeedsProxy (type))
+				return;
+			JNIEnv.CallStaticVoidMethod (peerClass, JNIEnv.GetStaticMethodID (peerClass, "bind", "(Ljava/lang/Object;J)V"),
+				new JValue (peer.Handle), new JValue (Keep (peer)));
+		}
+
 		internal static IntPtr CreateProxy (IJavaObject peer)
 		{
-			long id;
-			lock (gate) {
-				id = ++nextProxyId;
-				proxied [id] = peer;
-			}
+			long id = Keep (peer);
 			if (peerCreate == IntPtr.Zero)
 				peerCreate = JNIEnv.GetStaticMethodID (peerClass, "create", "(J[Ljava/lang/String;)Ljava/lang/Object;");
 			var names = JavaInterfaces (peer.GetType ()).Select (i => i.GetCustomAttribute<RegisterAttribute> (false).Name).ToArray ();
@@ -207,15 +222,14 @@ namespace Android.Runtime {
 						var reg = map.InterfaceMethods [i].GetCustomAttribute<RegisterAttribute> (false);
 						if (reg == null || reg.Name != name || reg.Signature != signature)
 							continue;
-						var method = map.TargetMethods [i];
-						var parameters = method.GetParameters ();
-						var args = new object [parameters.Length];
-						for (int a = 0; a < args.Length; a++) {
-							IntPtr element = JNIEnv.GetObjectArrayElement (nativeArgs, a);
-							args [a] = FromJava (element, parameters [a].ParameterType);
-							JNIEnv.DeleteLocalRef (element);
-						}
-						return ToJava (method.Invoke (target, args), method.ReturnType);
+						return Call (target, map.TargetMethods [i], nativeArgs);
+					}
+				}
+				for (var t = type; t != null; t = t.BaseType) {
+					foreach (var method in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
+						var reg = method.GetCustomAttribute<RegisterAttribute> (false);
+						if (reg != null && reg.Name == name && reg.Signature == signature)
+							return Call (target, method, nativeArgs);
 					}
 				}
 				throw new MissingMethodException (type.FullName, name + signature);
@@ -224,6 +238,18 @@ namespace Android.Runtime {
 				JNIEnv.ThrowToJava (inner);
 				return IntPtr.Zero;
 			}
+		}
+
+		static IntPtr Call (IJavaObject target, MethodInfo method, IntPtr nativeArgs)
+		{
+			var parameters = method.GetParameters ();
+			var args = new object [parameters.Length];
+			for (int a = 0; a < args.Length; a++) {
+				IntPtr element = JNIEnv.GetObjectArrayElement (nativeArgs, a);
+				args [a] = FromJava (element, parameters [a].ParameterType);
+				JNIEnv.DeleteLocalRef (element);
+			}
+			return ToJava (method.Invoke (target, args), method.ReturnType);
 		}
 
 		static object Unbox (IntPtr boxed, string method, string signature, Func<IntPtr, IntPtr, object> call)
@@ -242,6 +268,8 @@ namespace Android.Runtime {
 				return JNIEnv.GetString (handle, JniHandleOwnership.DoNotTransfer);
 			if (type == typeof (bool))
 				return Unbox (handle, "booleanValue", "()Z", (o, m) => JNIEnv.CallBooleanMethod (o, m));
+			if (type.IsEnum)
+				return System.Enum.ToObject (type, FromJava (handle, typeof (int)));
 			if (type == typeof (int))
 				return Unbox (handle, "intValue", "()I", (o, m) => JNIEnv.CallIntMethod (o, m));
 			if (type == typeof (long))

@@ -120,7 +120,9 @@ namespace Android.Runtime {
 			IntPtr list = Collections.New ("java/util/ArrayList");
 			foreach (var item in items) {
 				IntPtr value = Collections.Write (item);
-				JNIEnv.DeleteLocalRef (Collections.Call (list, "add", "(Ljava/lang/Object;)Z", new JValue (value)));
+				IntPtr cls = JNIEnv.GetObjectClass (list);
+				JNIEnv.CallBooleanMethod (list, JNIEnv.GetMethodID (cls, "add", "(Ljava/lang/Object;)Z"), new JValue (value));
+				JNIEnv.DeleteLocalRef (cls);
 				JNIEnv.DeleteLocalRef (value);
 			}
 			return list;

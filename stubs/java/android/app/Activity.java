@@ -4,11 +4,15 @@ package android.app;
 
 import android.content.Context;
 import android.content.Intent;
+import android.content.IntentSender;
 import android.os.Bundle;
 import android.view.LayoutInflater;
 import android.view.View;
 
 public class Activity extends Context {
+    public static final int RESULT_OK = -1;
+    public static final int RESULT_CANCELED = 0;
+
     private Intent intent;
     private View content;
     private boolean finishing;
@@ -42,6 +46,16 @@ public class Activity extends Context {
 
     public View findViewById(int id) {
         return content == null ? null : content.findViewById(id);
+    }
+
+    /** Shows the screen behind the sender; its answer comes back to onActivityResult. */
+    public void startIntentSenderForResult(final IntentSender intent, final int requestCode, Intent fillInIntent,
+            int flagsMask, int flagsValues, int extraFlags) throws IntentSender.SendIntentException {
+        ActivityThread.post(() -> {
+            Intent data = new Intent();
+            int resultCode = intent.answer(data);
+            ActivityThread.deliverResult(this, requestCode, resultCode, data);
+        });
     }
 
     public void runOnUiThread(Runnable action) {

@@ -2,17 +2,48 @@
 // queue (the host's thread runs it), and the text form of the screen in front for the host.
 package android.app;
 
+import android.content.ComponentName;
 import android.content.Intent;
+import android.content.ServiceConnection;
+import android.os.IBinder;
 import android.view.View;
 import android.view.ViewGroup;
 import android.webkit.WebView;
 import java.util.ArrayList;
+import java.util.HashMap;
 import java.util.List;
+import java.util.Map;
 import java.util.concurrent.LinkedBlockingQueue;
 
 public final class ActivityThread {
     private static final List<Activity> stack = new ArrayList<>();
     private static final LinkedBlockingQueue<Runnable> queue = new LinkedBlockingQueue<>();
+    private static final Map<String, IBinder> services = new HashMap<>();
+
+    static {
+        installService(com.android.vending.billing.BillingService.ACTION, com.android.vending.billing.BillingService.get());
+    }
+
+    /** Installs (or, with null, removes) the service that an intent's action binds. */
+    public static synchronized void installService(String action, IBinder service) {
+        if (service == null) services.remove(action);
+        else services.put(action, service);
+    }
+
+    public static synchronized boolean bindService(Intent intent, ServiceConnection conn) {
+        final IBinder service = services.get(intent.getAction());
+        if (service == null) return false;
+        post(() -> conn.onServiceConnected(new ComponentName(String.valueOf(intent.getPackage()), intent.getAction()), service));
+        return true;
+    }
+
+    /** An activity result reaches the activity: a managed subclass's override, else its own. */
+    static void deliverResult(Activity activity, int requestCode, int resultCode, Intent data) {
+        if (!mono.android.ManagedPeer.dispatch(activity, "onActivityResult", "(IILandroid/content/Intent;)V",
+                requestCode, resultCode, data)) {
+            activity.onActivityResult(requestCode, resultCode, data);
+        }
+    }
 
     private ActivityThread() {
     }

@@ -5,6 +5,15 @@ import android.app.ActivityThread;
 import android.content.res.Resources;
 
 public abstract class Context {
+    public static final int BIND_AUTO_CREATE = 1;
+
+    /** Binds the service installed for the intent's action; false when there is none. */
+    public boolean bindService(Intent service, ServiceConnection conn, int flags) {
+        return ActivityThread.bindService(service, conn);
+    }
+
+    public void unbindService(ServiceConnection conn) {
+    }
     public void startActivity(Intent intent) {
         ActivityThread.startActivity(intent);
     }

@@ -5,9 +5,15 @@ import android.os.Bundle;
 
 public class Intent {
     private Class<?> component;
+    private String action;
+    private String packageName;
     private final Bundle extras = new Bundle();
 
     public Intent() {
+    }
+
+    public Intent(String action) {
+        this.action = action;
     }
 
     public Intent(Context packageContext, Class<?> cls) {
@@ -15,6 +21,9 @@ public class Intent {
     }
 
     public Class<?> getComponentClass() { return component; }
+    public String getAction() { return action; }
+    public Intent setPackage(String packageName) { this.packageName = packageName; return this; }
+    public String getPackage() { return packageName; }
     public Bundle getExtras() { return new Bundle(extras); }
     public Intent putExtras(Bundle b) { extras.putAll(b); return this; }
     public Intent putExtra(String key, String value) { extras.putString(key, value); return this; }

@@ -1,6 +1,7 @@
 // Stand-in for android.os.Bundle: a map of keyed values.
 package android.os;
 
+import java.util.ArrayList;
 import java.util.LinkedHashMap;
 import java.util.Map;
 import java.util.Set;
@@ -22,6 +23,15 @@ public final class Bundle {
     public void putString(String key, String value) { values.put(key, value); }
     public void putInt(String key, int value) { values.put(key, value); }
     public void putBoolean(String key, boolean value) { values.put(key, value); }
+
+    public void putStringArrayList(String key, ArrayList<String> value) { values.put(key, value); }
+    public void putParcelable(String key, Parcelable value) { values.put(key, value); }
+
+    @SuppressWarnings("unchecked")
+    public ArrayList<String> getStringArrayList(String key) { return (ArrayList<String>) values.get(key); }
+
+    @SuppressWarnings("unchecked")
+    public <T extends Parcelable> T getParcelable(String key) { return (T) values.get(key); }
 
     public String getString(String key) {
         Object v = values.get(key);

@@ -5,8 +5,12 @@ package mono.android;
 import java.lang.reflect.InvocationHandler;
 import java.lang.reflect.Method;
 import java.lang.reflect.Proxy;
+import java.util.Collections;
+import java.util.Map;
+import java.util.WeakHashMap;
 
 public final class ManagedPeer implements InvocationHandler {
+    private static final Map<Object, Long> overriding = Collections.synchronizedMap(new WeakHashMap<>());
     private final long id;
 
     private ManagedPeer(long id) {
@@ -22,6 +26,19 @@ public final class ManagedPeer implements InvocationHandler {
             types[i] = Class.forName(interfaces[i].replace('/', '.'), true, loader);
         }
         return Proxy.newProxyInstance(loader, types, new ManagedPeer(id));
+    }
+
+    /** The Java peer of a managed subclass: its overrides are called through dispatch. */
+    public static void bind(Object peer, long id) {
+        overriding.put(peer, id);
+    }
+
+    /** Calls the managed override of a bound peer; false when the peer has none. */
+    public static boolean dispatch(Object peer, String name, String signature, Object... args) {
+        Long id = overriding.get(peer);
+        if (id == null) return false;
+        invoke(id, name, signature, args);
+        return true;
     }
 
     @Override
