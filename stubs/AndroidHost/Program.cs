@@ -87,6 +87,7 @@ namespace AndroidHost {
 				if (parts.Length == 0)
 					continue;
 				try {
+					RunPending ();
 					switch (parts [0]) {
 					case "quit":
 						return 0;

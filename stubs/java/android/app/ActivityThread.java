@@ -19,6 +19,8 @@ public final class ActivityThread {
     private static final List<Activity> stack = new ArrayList<>();
     private static final LinkedBlockingQueue<Runnable> queue = new LinkedBlockingQueue<>();
     private static final Map<String, IBinder> services = new HashMap<>();
+    private static final List<Dialog> dialogs = new ArrayList<>();
+    private static String toast;
 
     static {
         installService(com.android.vending.billing.BillingService.ACTION, com.android.vending.billing.BillingService.get());
@@ -79,6 +81,24 @@ public final class ActivityThread {
         queue.add(r);
     }
 
+    static synchronized void showing(Dialog dialog, boolean shown) {
+        dialogs.remove(dialog);
+        if (shown) dialogs.add(dialog);
+    }
+
+    /** The dialog showing over the activity in front. */
+    public static synchronized Dialog dialog() {
+        Activity front = front();
+        for (int i = dialogs.size() - 1; i >= 0; i--) {
+            if (dialogs.get(i).getContext() == front) return dialogs.get(i);
+        }
+        return null;
+    }
+
+    public static synchronized void toast(String text) {
+        toast = text;
+    }
+
     /** Runs what the main thread has queued, waiting up to waitMillis for the first task. */
     public static int runPending(long waitMillis) throws InterruptedException {
         int ran = 0;
@@ -108,6 +128,7 @@ public final class ActivityThread {
     public static String js(String adapter, String action, String argsJson) throws Exception {
         WebView web = find(front() == null ? null : front().getContentView(), WebView.class);
         if (web == null || web.getInterfaceNames().isEmpty()) return "not available";
+        runPending(0);
         int before = web.getScripts().size();
         web.callInterface(web.getInterfaceNames().get(0), "exec", adapter, action, argsJson, "host" + (++calls));
         runPending(0);
@@ -118,10 +139,12 @@ public final class ActivityThread {
     /** The host's tap line: a tap on the view with that id name in the screen in front. */
     public static String tap(String idName) throws InterruptedException {
         Activity front = front();
+        Dialog dialog = dialog();
         View view = null;
-        if (front != null && front.getContentView() != null) {
+        if (front != null) {
             int id = front.getResources().getIdentifier(idName, "id", null);
-            if (id != 0) view = front.getContentView().findViewById(id);
+            View content = dialog != null ? dialog.getContentView() : front.getContentView();
+            if (id != 0 && content != null) view = content.findViewById(id);
         }
         if (view == null || !view.performClick()) return "not available";
         runPending(0);
@@ -148,6 +171,12 @@ public final class ActivityThread {
         for (Activity a : stack()) out.append(' ').append(a.getClass().getName());
         out.append('\n');
         if (front != null && front.getContentView() != null) front.getContentView().describe(out, "  ");
+        Dialog dialog = dialog();
+        if (dialog != null) {
+            out.append("dialog: ").append(dialog.getTitle()).append('\n');
+            dialog.getContentView().describe(out, "  ");
+        }
+        if (toast != null) out.append("toast: ").append(toast).append('\n');
         return out.toString();
     }
 }

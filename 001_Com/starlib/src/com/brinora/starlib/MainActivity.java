@@ -1,11 +1,13 @@
 package com.brinora.starlib;
 
 import android.app.Activity;
+import android.content.Intent;
 import android.os.Bundle;
 import android.view.View;
 import android.webkit.JavascriptInterface;
 import android.webkit.WebView;
 import com.brinora.starlib.adapters.JSAdapter;
+import com.brinora.starlib.adapters.donate.DonateAdapter;
 import com.brinora.starlib.adapters.mymo.PluginAdapterDelegate;
 import com.brinora.starlib.adapters.mymo.PluginResult;
 import org.json.JSONArray;
@@ -17,12 +19,15 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
     static final String PAGE = "file:///android_asset/index.html";
 
     private WebView webView;
+    private DonateAdapter donateAdapter;
 
     @Override
     protected void onCreate(Bundle savedInstanceState) {
         super.onCreate(savedInstanceState);
         setContentView(R.layout.activity_main);
         webView = (WebView) findViewById(R.id.wv);
+        donateAdapter = new DonateAdapter(this);
+        donateAdapter.onCreate();
         webView.addJavascriptInterface(new Bridge(), "starlib");
         webView.loadUrl(PAGE);
     }
@@ -49,9 +54,23 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
             return;
         }
         switch (String.valueOf(adapter)) {
+            case "donate":
+                donateAdapter.execute(action, args, callback);
+                break;
             default:
                 callback.error("Unknown adapter: " + adapter);
         }
+    }
+
+    @Override
+    protected void onActivityResult(int requestCode, int resultCode, Intent data) {
+        if (!donateAdapter.catchedResult(requestCode, resultCode, data)) super.onActivityResult(requestCode, resultCode, data);
+    }
+
+    @Override
+    protected void onDestroy() {
+        donateAdapter.Dispose();
+        super.onDestroy();
     }
 
     @Override

@@ -34,10 +34,21 @@ public final class BillingService implements IInAppBillingService, IBinder {
 
     private final Map<String, JSONObject> catalogue = new LinkedHashMap<>();
     private final Map<String, PrivateKey> paying = new HashMap<>();
-    /** Owned purchases by token: the purchase data and the key that signs it. */
-    private final Map<String, String[]> owned = new LinkedHashMap<>();
-    private final Map<String, PrivateKey> keys = new HashMap<>();
+    /** Owned purchases by token. */
+    private final Map<String, Owned> owned = new LinkedHashMap<>();
     private int orders;
+
+    private static final class Owned {
+        final String sku, type, json;
+        final PrivateKey key;
+
+        Owned(String sku, String type, String json, PrivateKey key) {
+            this.sku = sku;
+            this.type = type;
+            this.json = json;
+            this.key = key;
+        }
+    }
 
     public static synchronized BillingService get() {
         if (instance == null) {
@@ -115,19 +126,19 @@ public final class BillingService implements IInAppBillingService, IBinder {
             out.putInt("RESPONSE_CODE", ITEM_UNAVAILABLE);
             return out;
         }
-        for (String[] p : owned.values()) {
-            if (p[1].equals(sku)) {
+        for (Owned p : owned.values()) {
+            if (p.sku.equals(sku)) {
                 out.putInt("RESPONSE_CODE", ITEM_ALREADY_OWNED);
                 return out;
             }
         }
         out.putInt("RESPONSE_CODE", OK);
-        out.putParcelable("BUY_INTENT", new PendingIntent(new IntentSender(data -> pay(packageName, sku, developerPayload, data))));
+        out.putParcelable("BUY_INTENT", new PendingIntent(new IntentSender(data -> pay(packageName, sku, type, developerPayload, data))));
         return out;
     }
 
     /** The purchase screen: unpaid unless the test let the user pay for this SKU. */
-    private synchronized int pay(String packageName, String sku, String developerPayload, android.content.Intent data) {
+    private synchronized int pay(String packageName, String sku, String type, String developerPayload, android.content.Intent data) {
         PrivateKey key = paying.remove(sku);
         if (key == null) {
             data.putExtra("RESPONSE_CODE", USER_CANCELED);
@@ -138,8 +149,7 @@ public final class BillingService implements IInAppBillingService, IBinder {
             String json = new JSONObject().put("orderId", "GPA.0000-" + orders).put("packageName", packageName)
                     .put("productId", sku).put("purchaseTime", System.currentTimeMillis()).put("purchaseState", 0)
                     .put("developerPayload", developerPayload).put("purchaseToken", token).toString();
-            owned.put(token, new String[] {json, sku});
-            keys.put(token, key);
+            owned.put(token, new Owned(sku, type, json, key));
             data.putExtra("RESPONSE_CODE", OK);
             data.putExtra("INAPP_PURCHASE_DATA", json);
             data.putExtra("INAPP_DATA_SIGNATURE", sign(json, key));
@@ -160,11 +170,11 @@ public final class BillingService implements IInAppBillingService, IBinder {
     public synchronized Bundle getPurchases(int apiVersion, String packageName, String type, String continuationToken) {
         ArrayList<String> skus = new ArrayList<>(), data = new ArrayList<>(), signatures = new ArrayList<>();
         try {
-            for (Map.Entry<String, String[]> p : owned.entrySet()) {
-                if (!type.equals(catalogue.get(p.getValue()[1]).optString("type", "inapp"))) continue;
-                skus.add(p.getValue()[1]);
-                data.add(p.getValue()[0]);
-                signatures.add(sign(p.getValue()[0], keys.get(p.getKey())));
+            for (Owned p : owned.values()) {
+                if (!type.equals(p.type)) continue;
+                skus.add(p.sku);
+                data.add(p.json);
+                signatures.add(sign(p.json, p.key));
             }
         } catch (Exception e) {
             throw new IllegalStateException(e);
@@ -179,7 +189,6 @@ public final class BillingService implements IInAppBillingService, IBinder {
 
     @Override
     public synchronized int consumePurchase(int apiVersion, String packageName, String purchaseToken) {
-        keys.remove(purchaseToken);
         return owned.remove(purchaseToken) == null ? ITEM_NOT_OWNED : OK;
     }
 }
