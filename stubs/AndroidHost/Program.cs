@@ -3,6 +3,8 @@
 // typed lines that stand in for a finger and for the page:
 //   tap <view id>                        a tap on the view with that id
 //   js <adapter> <action> <json args>    what the page's script passes to the starlib bridge
+//   push <json extras>                   the push service delivers a message with these extras
+//   home                                 the user leaves the app, which goes to the background
 //   screen                               print the screen again
 //   quit
 using System;
@@ -52,6 +54,17 @@ namespace AndroidHost {
 
 		public static string Screen () => Call ("screen", "()Ljava/lang/String;");
 
+		/// <summary>The push service delivers a message whose data is this JSON object.</summary>
+		public static void Push (string json)
+		{
+			CallStatic (JNIEnv.FindClass ("com/google/firebase/messaging/FirebaseMessaging"), "deliver", "(Ljava/lang/String;)V", json);
+			RunPending (100);
+		}
+
+		/// <summary>A tap on the newest notification, or on its action button with that title.</summary>
+		public static string TapNotification (string action) =>
+			Call ("tapNotification", "(Ljava/lang/String;)Ljava/lang/String;", action);
+
 		/// <summary>The activity in front, as the peer type asked for.</summary>
 		public static T Front<T> () where T : class, IJavaObject
 		{
@@ -94,8 +107,19 @@ namespace AndroidHost {
 					case "screen":
 						Console.Write (Screen ());
 						break;
+					case "tap" when parts.Length == 2 && parts [1].StartsWith ("notification"):
+						Console.WriteLine (TapNotification (parts [1].Length > 13 ? parts [1].Substring (13) : null));
+						break;
 					case "tap" when parts.Length == 2:
 						Console.WriteLine (Call ("tap", "(Ljava/lang/String;)Ljava/lang/String;", parts [1]));
+						break;
+					case "push" when parts.Length >= 2:
+						Push (line.Trim ().Substring (5));
+						Console.Write (Screen ());
+						break;
+					case "home":
+						Call ("home", "()V");
+						Console.Write (Screen ());
 						break;
 					case "js" when parts.Length >= 3:
 						Console.WriteLine (Js (parts [1], parts [2], parts.Length == 4 ? parts [3] : "[]"));

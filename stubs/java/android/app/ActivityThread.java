@@ -21,6 +21,51 @@ public final class ActivityThread {
     private static final Map<String, IBinder> services = new HashMap<>();
     private static final List<Dialog> dialogs = new ArrayList<>();
     private static String toast;
+    private static boolean background;
+
+    public static Object systemService(String name) {
+        return android.content.Context.NOTIFICATION_SERVICE.equals(name) ? NotificationManager.get() : null;
+    }
+
+    /** The class of the app's service that the starlib manifest (beside the jars) declares for action. */
+    public static String declaredService(String action) throws Exception {
+        java.io.File manifest = new java.io.File(android.content.res.Resources.resDir().getParentFile(), "AndroidManifest.xml");
+        org.w3c.dom.Element root = javax.xml.parsers.DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getDocumentElement();
+        org.w3c.dom.NodeList services = root.getElementsByTagName("service");
+        for (int i = 0; i < services.getLength(); i++) {
+            org.w3c.dom.Element service = (org.w3c.dom.Element) services.item(i);
+            org.w3c.dom.NodeList actions = service.getElementsByTagName("action");
+            for (int j = 0; j < actions.getLength(); j++) {
+                if (action.equals(((org.w3c.dom.Element) actions.item(j)).getAttribute("android:name"))) {
+                    String name = service.getAttribute("android:name");
+                    return name.startsWith(".") ? root.getAttribute("package") + name : name;
+                }
+            }
+        }
+        throw new IllegalStateException("no service for " + action);
+    }
+
+    /** The host's home line: the user leaves the app, whose activity in front pauses. */
+    public static void home() {
+        Activity front = front();
+        if (front != null && !background) front.onPause();
+        background = true;
+    }
+
+    /** The host's tap on the newest notification, or on its action button with that title. */
+    public static String tapNotification(String action) throws InterruptedException {
+        Notification newest = null;
+        for (Notification n : NotificationManager.get().posted().values()) newest = n;
+        if (newest == null) return "not available";
+        PendingIntent target = newest.contentIntent;
+        for (Notification.Action a : newest.actions) {
+            if (String.valueOf(a.title).equals(action)) target = a.actionIntent;
+        }
+        if (action != null && target == newest.contentIntent) return "not available";
+        target.send();
+        runPending(0);
+        return "tapped notification" + (action == null ? "" : " action " + action);
+    }
 
     static {
         installService(com.android.vending.billing.BillingService.ACTION, com.android.vending.billing.BillingService.get());
@@ -58,6 +103,21 @@ public final class ActivityThread {
 
     public static void startActivity(Intent intent) {
         post(() -> {
+            background = false;
+            if ((intent.getFlags() & Intent.FLAG_ACTIVITY_REORDER_TO_FRONT) != 0) {
+                List<Activity> running = stack();
+                for (int i = running.size() - 1; i >= 0; i--) {
+                    if (running.get(i).getClass() == intent.getComponentClass()) {
+                        Activity found = running.get(i);
+                        synchronized (ActivityThread.class) {
+                            stack.remove(found);
+                            stack.add(found);
+                        }
+                        found.onResume();
+                        return;
+                    }
+                }
+            }
             try {
                 Activity activity = (Activity) intent.getComponentClass().getDeclaredConstructor().newInstance();
                 launch(activity, intent);
@@ -177,6 +237,15 @@ public final class ActivityThread {
             dialog.getContentView().describe(out, "  ");
         }
         if (toast != null) out.append("toast: ").append(toast).append('\n');
+        if (background) out.append("app: in the background\n");
+        for (Map.Entry<Integer, Notification> n : NotificationManager.get().posted().entrySet()) {
+            out.append("notification ").append(n.getKey()).append(": ").append(n.getValue().title).append(" / ")
+                    .append(n.getValue().text).append(" count=").append(n.getValue().number);
+            for (Notification.Action a : n.getValue().actions) out.append(" [").append(a.title).append(']');
+            out.append('\n');
+        }
+        int badge = me.leolin.shortcutbadger.ShortcutBadger.count();
+        if (badge != 0) out.append("badge: ").append(badge).append('\n');
         return out.toString();
     }
 }

@@ -6,6 +6,11 @@ import android.content.res.Resources;
 
 public abstract class Context {
     public static final int BIND_AUTO_CREATE = 1;
+    public static final String NOTIFICATION_SERVICE = "notification";
+
+    public Object getSystemService(String name) {
+        return ActivityThread.systemService(name);
+    }
 
     /** Binds the service installed for the intent's action; false when there is none. */
     public boolean bindService(Intent service, ServiceConnection conn, int flags) {

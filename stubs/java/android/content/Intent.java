@@ -4,9 +4,12 @@ package android.content;
 import android.os.Bundle;
 
 public class Intent {
+    public static final int FLAG_ACTIVITY_REORDER_TO_FRONT = 0x00020000;
+
     private Class<?> component;
     private String action;
     private String packageName;
+    private int flags;
     private final Bundle extras = new Bundle();
 
     public Intent() {
@@ -24,6 +27,10 @@ public class Intent {
     public String getAction() { return action; }
     public Intent setPackage(String packageName) { this.packageName = packageName; return this; }
     public String getPackage() { return packageName; }
+    public Intent addFlags(int flags) { this.flags |= flags; return this; }
+    public int getFlags() { return flags; }
+    public Intent putExtra(String key, Bundle value) { extras.putBundle(key, value); return this; }
+    public Bundle getBundleExtra(String key) { return extras.getBundle(key); }
     public Bundle getExtras() { return new Bundle(extras); }
     public Intent putExtras(Bundle b) { extras.putAll(b); return this; }
     public Intent putExtra(String key, String value) { extras.putString(key, value); return this; }

@@ -23,6 +23,8 @@ public final class Bundle {
     public void putString(String key, String value) { values.put(key, value); }
     public void putInt(String key, int value) { values.put(key, value); }
     public void putBoolean(String key, boolean value) { values.put(key, value); }
+    public void putBundle(String key, Bundle value) { values.put(key, value); }
+    public Bundle getBundle(String key) { return (Bundle) values.get(key); }
 
     public void putStringArrayList(String key, ArrayList<String> value) { values.put(key, value); }
     public void putParcelable(String key, Parcelable value) { values.put(key, value); }

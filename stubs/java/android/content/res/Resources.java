@@ -73,7 +73,7 @@ public class Resources {
         return parse(new File(resDir(), "layout/" + getResourceEntryName(id) + ".xml"));
     }
 
-    static File resDir() {
+    public static File resDir() {
         try {
             File jar = new File(Resources.class.getProtectionDomain().getCodeSource().getLocation().toURI());
             return new File(jar.getParentFile(), "res");

@@ -8,6 +8,7 @@ import android.webkit.JavascriptInterface;
 import android.webkit.WebView;
 import com.brinora.starlib.adapters.JSAdapter;
 import com.brinora.starlib.adapters.donate.DonateAdapter;
+import com.brinora.starlib.adapters.push.PushPlugin;
 import com.brinora.starlib.adapters.mymo.PluginAdapterDelegate;
 import com.brinora.starlib.adapters.mymo.PluginResult;
 import org.json.JSONArray;
@@ -20,6 +21,7 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
 
     private WebView webView;
     private DonateAdapter donateAdapter;
+    private PushPlugin pushPlugin;
 
     @Override
     protected void onCreate(Bundle savedInstanceState) {
@@ -28,6 +30,7 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
         webView = (WebView) findViewById(R.id.wv);
         donateAdapter = new DonateAdapter(this);
         donateAdapter.onCreate();
+        pushPlugin = new PushPlugin(this);
         webView.addJavascriptInterface(new Bridge(), "starlib");
         webView.loadUrl(PAGE);
     }
@@ -57,6 +60,9 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
             case "donate":
                 donateAdapter.execute(action, args, callback);
                 break;
+            case "push":
+                pushPlugin.execute(action, args, callback);
+                break;
             default:
                 callback.error("Unknown adapter: " + adapter);
         }
@@ -65,6 +71,18 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
     @Override
     protected void onActivityResult(int requestCode, int resultCode, Intent data) {
         if (!donateAdapter.catchedResult(requestCode, resultCode, data)) super.onActivityResult(requestCode, resultCode, data);
+    }
+
+    @Override
+    protected void onResume() {
+        super.onResume();
+        pushPlugin.onResume();
+    }
+
+    @Override
+    protected void onPause() {
+        super.onPause();
+        pushPlugin.onPause();
     }
 
     @Override

@@ -1,0 +1,42 @@
+// Stand-in for android.app.NotificationManager: keeps the posted notifications (the host's
+// screen lists them and taps them) and whether the user lets the app post them.
+package android.app;
+
+import java.util.LinkedHashMap;
+import java.util.Map;
+
+public class NotificationManager {
+    private static final NotificationManager INSTANCE = new NotificationManager();
+    private final Map<Integer, Notification> posted = new LinkedHashMap<>();
+    private boolean enabled = true;
+
+    static NotificationManager get() {
+        return INSTANCE;
+    }
+
+    public synchronized void notify(String tag, int id, Notification notification) {
+        posted.remove(id);
+        posted.put(id, notification);
+    }
+
+    public synchronized void cancel(int id) {
+        posted.remove(id);
+    }
+
+    public synchronized void cancelAll() {
+        posted.clear();
+    }
+
+    public synchronized boolean areNotificationsEnabled() {
+        return enabled;
+    }
+
+    /** The user's setting: may the app post notifications. */
+    public static synchronized void setEnabled(boolean enabled) {
+        INSTANCE.enabled = enabled;
+    }
+
+    public synchronized Map<Integer, Notification> posted() {
+        return new LinkedHashMap<>(posted);
+    }
+}
