@@ -163,7 +163,6 @@ namespace Android.Runtime {
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => MemberId (33, kls, name, signature);
 		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string signature) => MemberId (113, jclass, name, signature);
-		public static IntPtr GetFieldID (IntPtr jclass, string name, string signature) => MemberId (94, jclass, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string signature) => MemberId (144, jclass, name, signature);
 
 		static IntPtr RefOp (int index, IntPtr handle)
@@ -487,10 +486,6 @@ namespace Android.Runtime {
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Call (64, 1, jobject, jclass, jmethod, parms) != 0;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { double d; return (int) CallA (64, 5, jobject, jclass, jmethod, parms, out d); }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => (int) Call (64, 5, jobject, jclass, jmethod, parms);
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { double d; return CallA (64, 6, jobject, jclass, jmethod, parms, out d); }
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Call (64, 6, jobject, jclass, jmethod, parms);
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallReal (64, jobject, jclass, jmethod, parms);
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return CallReal (64, jobject, jclass, jmethod, p); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { double d; CallA (64, 9, jobject, jclass, jmethod, parms, out d); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Call (64, 9, jobject, jclass, jmethod, parms);
 

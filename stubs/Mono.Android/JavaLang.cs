@@ -37,9 +37,7 @@ namespace Java.Lang {
 		{
 			if (value == IntPtr.Zero)
 				return;
-			handle = JNIEnv.NewGlobalRef (value);
-			JNIEnv.Dispose (value, transfer);
-			ManagedPeers.Add (this);
+			handle = ManagedPeers.Attach (this, value, transfer);
 			ManagedPeers.BindOverrides (this);
 		}
 
@@ -86,8 +84,7 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return;
-			ManagedPeers.Remove (this, handle);
-			JNIEnv.DeleteGlobalRef (handle);
+			ManagedPeers.Detach (this, handle);
 			handle = IntPtr.Zero;
 		}
 	}
@@ -116,9 +113,7 @@ namespace Java.Lang {
 		{
 			if (value == IntPtr.Zero)
 				return;
-			handle = JNIEnv.NewGlobalRef (value);
-			JNIEnv.Dispose (value, transfer);
-			ManagedPeers.Add (this);
+			handle = ManagedPeers.Attach (this, value, transfer);
 		}
 
 		public override string Message {
@@ -138,8 +133,7 @@ namespace Java.Lang {
 		{
 			if (handle == IntPtr.Zero)
 				return;
-			ManagedPeers.Remove (this, handle);
-			JNIEnv.DeleteGlobalRef (handle);
+			ManagedPeers.Detach (this, handle);
 			handle = IntPtr.Zero;
 		}
 	}

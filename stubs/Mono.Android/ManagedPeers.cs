@@ -38,23 +38,29 @@ namespace Android.Runtime {
 			return JNIEnv.CallStaticIntMethod (systemClass, identityHash, new JValue (handle));
 		}
 
-		internal static void Add (IJavaObject peer)
+		// The peer keeps a global reference of its own; the reference given is disposed of as
+		// transfer says. Returns the global reference.
+		internal static IntPtr Attach (IJavaObject peer, IntPtr value, JniHandleOwnership transfer)
 		{
-			int key = IdentityHash (peer.Handle);
+			IntPtr handle = JNIEnv.NewGlobalRef (value);
+			JNIEnv.Dispose (value, transfer);
+			int key = IdentityHash (handle);
 			lock (gate) {
 				if (!peers.TryGetValue (key, out var list))
 					peers [key] = list = new List<IJavaObject> ();
 				list.Add (peer);
 			}
+			return handle;
 		}
 
-		internal static void Remove (IJavaObject peer, IntPtr handle)
+		internal static void Detach (IJavaObject peer, IntPtr handle)
 		{
 			int key = IdentityHash (handle);
 			lock (gate) {
 				if (peers.TryGetValue (key, out var list))
 					list.Remove (peer);
 			}
+			JNIEnv.DeleteGlobalRef (handle);
 		}
 
 		internal static IJavaObject Find (IntPtr handle, Type wanted)

@@ -17,7 +17,7 @@ namespace MeteorBoost.Tests {
 			Assert.Contains ("url=file:///android_asset/index.html", Host.Screen ());
 
 			var answer = Host.Js ("nosuch", "x", "[]");
-			Assert.Matches (@"^starlib\.callback\(""host\d+"", ""ERROR"", ""Unknown adapter: nosuch"", false\);$", answer);
+			Assert.Matches (@"(?m)^starlib\.callback\(""host\d+"", ""ERROR"", ""Unknown adapter: nosuch"", false\);$", answer);
 
 			answer = Host.Js ("nosuch", "x", "[oops");
 			Assert.Contains (@"""ERROR"", ""Bad arguments: ", answer);

@@ -52,7 +52,7 @@ namespace MeteorBoost.Tests {
 		{
 			Launch ("");
 
-			Assert.Equal ("starlib.callback(\"host" , Host.Js ("donate", "show", "[0, \"Diamonds\", \"premium\", true, 250, 0]").Substring (0, 22));
+			Assert.Contains ("\"OK\", \"shown\", true);", Host.Js ("donate", "show", "[0, \"Diamonds\", \"premium\", true, 250, 0]"));
 
 			var screen = Host.Screen ();
 			Assert.Contains ("dialog: Diamonds", screen);

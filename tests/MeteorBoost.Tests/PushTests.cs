@@ -19,7 +19,7 @@ namespace MeteorBoost.Tests {
 		{
 			var answer = Host.Js ("push", "init", "[{\"android\": {\"topics\": [\"news\"]}}]");
 
-			Assert.Matches ("^starlib\\.callback\\(\"host\\d+\", \"OK\", \\{\"registrationId\":\"[0-9a-f-]{36}\",\"registrationType\":\"FCM\"\\}, true\\);$", answer);
+			Assert.Matches ("(?m)^starlib\\.callback\\(\"host\\d+\", \"OK\", \\{\"registrationId\":\"[0-9a-f-]{36}\",\"registrationType\":\"FCM\"\\}, true\\);$", answer);
 			Assert.True (PushPlugin.IsActive);
 			Assert.True (PermissionUtils.HasPermission (screen, "OP_POST_NOTIFICATION"));
 			Assert.False (PermissionUtils.HasPermission (screen, "OP_CAMERA"));

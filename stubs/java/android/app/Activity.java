@@ -15,7 +15,6 @@ public class Activity extends Context {
 
     private Intent intent;
     private View content;
-    private boolean finishing;
 
     protected void onCreate(Bundle savedInstanceState) {
     }
@@ -62,10 +61,7 @@ public class Activity extends Context {
         ActivityThread.post(action);
     }
 
-    public boolean isFinishing() { return finishing; }
-
     public void finish() {
-        finishing = true;
         ActivityThread.finish(this);
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for android.app.NotificationManager: keeps the posted notifications (the host's
-// screen lists them and taps them) and whether the user lets the app post them.
+// screen lists them and taps them).
 package android.app;
 
 import java.util.LinkedHashMap;
@@ -8,7 +8,6 @@ import java.util.Map;
 public class NotificationManager {
     private static final NotificationManager INSTANCE = new NotificationManager();
     private final Map<Integer, Notification> posted = new LinkedHashMap<>();
-    private boolean enabled = true;
 
     static NotificationManager get() {
         return INSTANCE;
@@ -27,13 +26,9 @@ public class NotificationManager {
         posted.clear();
     }
 
-    public synchronized boolean areNotificationsEnabled() {
-        return enabled;
-    }
-
-    /** The user's setting: may the app post notifications. */
-    public static synchronized void setEnabled(boolean enabled) {
-        INSTANCE.enabled = enabled;
+    /** The user lets the app post notifications. */
+    public boolean areNotificationsEnabled() {
+        return true;
     }
 
     public synchronized Map<Integer, Notification> posted() {

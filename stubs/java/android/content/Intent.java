@@ -31,8 +31,6 @@ public class Intent {
     public int getFlags() { return flags; }
     public Intent putExtra(String key, Bundle value) { extras.putBundle(key, value); return this; }
     public Bundle getBundleExtra(String key) { return extras.getBundle(key); }
-    public Bundle getExtras() { return new Bundle(extras); }
-    public Intent putExtras(Bundle b) { extras.putAll(b); return this; }
     public Intent putExtra(String key, String value) { extras.putString(key, value); return this; }
     public Intent putExtra(String key, int value) { extras.putInt(key, value); return this; }
     public Intent putExtra(String key, boolean value) { extras.putBoolean(key, value); return this; }

@@ -17,9 +17,7 @@ public final class Bundle {
     }
 
     public Set<String> keySet() { return values.keySet(); }
-    public boolean containsKey(String key) { return values.containsKey(key); }
     public Object get(String key) { return values.get(key); }
-    public void putAll(Bundle other) { values.putAll(other.values); }
     public void putString(String key, String value) { values.put(key, value); }
     public void putInt(String key, int value) { values.put(key, value); }
     public void putBoolean(String key, boolean value) { values.put(key, value); }

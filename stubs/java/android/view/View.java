@@ -22,10 +22,7 @@ public class View {
         this.context = context;
     }
 
-    public Context getContext() { return context; }
-    public int getId() { return id; }
     public void setId(int id) { this.id = id; }
-    public int getVisibility() { return visibility; }
     public void setVisibility(int visibility) { this.visibility = visibility; }
     public void setOnClickListener(OnClickListener l) { onClick = l; }
 

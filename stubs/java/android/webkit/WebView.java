@@ -24,8 +24,6 @@ public class WebView extends View {
         this.url = url;
     }
 
-    public String getUrl() { return url; }
-
     public synchronized void evaluateJavascript(String script, ValueCallback<String> resultCallback) {
         scripts.add(script);
         if (resultCallback != null) resultCallback.onReceiveValue(null);

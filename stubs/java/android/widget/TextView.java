@@ -13,7 +13,6 @@ public class TextView extends View {
     }
 
     public void setText(CharSequence text) { this.text = text; }
-    public CharSequence getText() { return text; }
 
     @Override
     protected void inflated(org.w3c.dom.Element xml, Resources res) {
