@@ -3,17 +3,26 @@
 package android.app;
 
 import android.content.ComponentName;
+import android.content.Context;
 import android.content.Intent;
 import android.content.ServiceConnection;
+import android.content.res.Resources;
 import android.os.IBinder;
 import android.view.View;
 import android.view.ViewGroup;
 import android.webkit.WebView;
+import com.android.vending.billing.BillingService;
+import java.io.File;
 import java.util.ArrayList;
 import java.util.HashMap;
 import java.util.List;
 import java.util.Map;
 import java.util.concurrent.LinkedBlockingQueue;
+import java.util.concurrent.TimeUnit;
+import me.leolin.shortcutbadger.ShortcutBadger;
+import mono.android.ManagedPeer;
+import org.w3c.dom.Element;
+import org.w3c.dom.NodeList;
 
 public final class ActivityThread {
     private static final List<Activity> stack = new ArrayList<>();
@@ -23,20 +32,23 @@ public final class ActivityThread {
     private static String toast;
     private static boolean background;
 
+    static {
+        installService(BillingService.ACTION, BillingService.get());
+    }
+
     public static Object systemService(String name) {
-        return android.content.Context.NOTIFICATION_SERVICE.equals(name) ? NotificationManager.get() : null;
+        return Context.NOTIFICATION_SERVICE.equals(name) ? NotificationManager.get() : null;
     }
 
     /** The class of the app's service that the starlib manifest (beside the jars) declares for action. */
-    public static String declaredService(String action) throws Exception {
-        java.io.File manifest = new java.io.File(android.content.res.Resources.resDir().getParentFile(), "AndroidManifest.xml");
-        org.w3c.dom.Element root = javax.xml.parsers.DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(manifest).getDocumentElement();
-        org.w3c.dom.NodeList services = root.getElementsByTagName("service");
+    public static String declaredService(String action) {
+        Element root = Resources.parse(new File(Resources.resDir().getParentFile(), "AndroidManifest.xml")).getDocumentElement();
+        NodeList services = root.getElementsByTagName("service");
         for (int i = 0; i < services.getLength(); i++) {
-            org.w3c.dom.Element service = (org.w3c.dom.Element) services.item(i);
-            org.w3c.dom.NodeList actions = service.getElementsByTagName("action");
+            Element service = (Element) services.item(i);
+            NodeList actions = service.getElementsByTagName("action");
             for (int j = 0; j < actions.getLength(); j++) {
-                if (action.equals(((org.w3c.dom.Element) actions.item(j)).getAttribute("android:name"))) {
+                if (action.equals(((Element) actions.item(j)).getAttribute("android:name"))) {
                     String name = service.getAttribute("android:name");
                     return name.startsWith(".") ? root.getAttribute("package") + name : name;
                 }
@@ -67,10 +79,6 @@ public final class ActivityThread {
         return "tapped notification" + (action == null ? "" : " action " + action);
     }
 
-    static {
-        installService(com.android.vending.billing.BillingService.ACTION, com.android.vending.billing.BillingService.get());
-    }
-
     /** Installs (or, with null, removes) the service that an intent's action binds. */
     public static synchronized void installService(String action, IBinder service) {
         if (service == null) services.remove(action);
@@ -86,7 +94,7 @@ public final class ActivityThread {
 
     /** An activity result reaches the activity: a managed subclass's override, else its own. */
     static void deliverResult(Activity activity, int requestCode, int resultCode, Intent data) {
-        if (!mono.android.ManagedPeer.dispatch(activity, "onActivityResult", "(IILandroid/content/Intent;)V",
+        if (!ManagedPeer.dispatch(activity, "onActivityResult", "(IILandroid/content/Intent;)V",
                 requestCode, resultCode, data)) {
             activity.onActivityResult(requestCode, resultCode, data);
         }
@@ -162,7 +170,7 @@ public final class ActivityThread {
     /** Runs what the main thread has queued, waiting up to waitMillis for the first task. */
     public static int runPending(long waitMillis) throws InterruptedException {
         int ran = 0;
-        Runnable r = queue.poll(waitMillis, java.util.concurrent.TimeUnit.MILLISECONDS);
+        Runnable r = queue.poll(waitMillis, TimeUnit.MILLISECONDS);
         while (r != null) {
             r.run();
             ran++;
@@ -244,7 +252,7 @@ public final class ActivityThread {
             for (Notification.Action a : n.getValue().actions) out.append(" [").append(a.title).append(']');
             out.append('\n');
         }
-        int badge = me.leolin.shortcutbadger.ShortcutBadger.count();
+        int badge = ShortcutBadger.count();
         if (badge != 0) out.append("badge: ").append(badge).append('\n');
         return out.toString();
     }

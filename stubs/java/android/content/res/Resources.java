@@ -82,7 +82,7 @@ public class Resources {
         }
     }
 
-    static Document parse(File file) {
+    public static Document parse(File file) {
         try {
             return DocumentBuilderFactory.newInstance().newDocumentBuilder().parse(file);
         } catch (Exception e) {
