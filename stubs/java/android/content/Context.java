@@ -34,8 +34,4 @@ public abstract class Context {
     public Resources getResources() {
         return new Resources(getPackageName());
     }
-
-    public final String getString(int resId) {
-        return getResources().getString(resId);
-    }
 }

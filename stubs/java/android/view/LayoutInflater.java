@@ -37,7 +37,6 @@ public class LayoutInflater {
         String visibility = e.getAttribute("android:visibility");
         if (visibility.equals("gone")) view.setVisibility(View.GONE);
         if (visibility.equals("invisible")) view.setVisibility(View.INVISIBLE);
-        view.inflated(e, res);
         for (int i = 0; i < nodes.getLength(); i++) {
             if (nodes.item(i).getNodeType() == Node.ELEMENT_NODE) ((ViewGroup) view).addView(build((Element) nodes.item(i)));
         }

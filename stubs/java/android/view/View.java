@@ -47,8 +47,4 @@ public class View {
 
     protected void describeState(StringBuilder out) {
     }
-
-    /** Reads what the subclass takes from its layout element. */
-    protected void inflated(org.w3c.dom.Element xml, android.content.res.Resources res) {
-    }
 }

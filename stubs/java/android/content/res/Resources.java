@@ -7,8 +7,6 @@ import java.lang.reflect.Field;
 import java.net.URISyntaxException;
 import javax.xml.parsers.DocumentBuilderFactory;
 import org.w3c.dom.Document;
-import org.w3c.dom.Element;
-import org.w3c.dom.NodeList;
 
 public class Resources {
     private final String packageName;
@@ -33,7 +31,7 @@ public class Resources {
     }
 
     public String getResourceEntryName(int id) {
-        for (String type : new String[] {"id", "layout", "string", "drawable"}) {
+        for (String type : new String[] {"id", "layout"}) {
             try {
                 for (Field f : Class.forName(packageName + ".R$" + type).getFields()) {
                     if (f.getType() == int.class && f.getInt(null) == id) return f.getName();
@@ -51,22 +49,6 @@ public class Resources {
         } catch (ReflectiveOperationException e) {
             return 0;
         }
-    }
-
-    public String getString(int id) {
-        return value("@string/" + getResourceEntryName(id));
-    }
-
-    /** A literal, or the text of a @string/name reference in res/values. */
-    public String value(String ref) {
-        if (ref == null || !ref.startsWith("@string/")) return ref;
-        String name = ref.substring("@string/".length());
-        NodeList strings = parse(new File(resDir(), "values/strings.xml")).getElementsByTagName("string");
-        for (int i = 0; i < strings.getLength(); i++) {
-            Element s = (Element) strings.item(i);
-            if (name.equals(s.getAttribute("name"))) return s.getTextContent();
-        }
-        throw new NotFoundException("String resource " + name);
     }
 
     public Document layout(int id) {
