@@ -71,5 +71,17 @@ namespace MeteorBoost.Tests {
 			Assert.Contains ("app: in the background", shown);
 			Assert.False (PushPlugin.IsInForeground);
 		}
+
+		[Fact]
+		public void TapAfterTheStoreScreenClosedReachesTheNextPageAsAColdStart ()
+		{
+			Host.Js ("push", "init", "[]");
+			screen.Finish ();
+			Assert.False (PushPlugin.IsActive);
+			Host.Push ("{\"title\": \"Back\", \"message\": \"come back\", \"notId\": \"9\"}");
+			Host.TapNotification (null);
+
+			Assert.Contains ("{\"title\":\"Back\",\"message\":\"come back\",\"additionalData\":{\"notId\":\"9\",\"foreground\":false,\"coldstart\":true}}", Host.Js ("push", "init", "[]"));
+		}
 	}
 }

@@ -13,7 +13,7 @@ public class NotificationManager {
         return INSTANCE;
     }
 
-    public synchronized void notify(String tag, int id, Notification notification) {
+    public synchronized void notify(int id, Notification notification) {
         posted.remove(id);
         posted.put(id, notification);
     }

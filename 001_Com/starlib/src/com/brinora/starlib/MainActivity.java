@@ -88,6 +88,7 @@ public class MainActivity extends Activity implements PluginAdapterDelegate {
     @Override
     protected void onDestroy() {
         donateAdapter.Dispose();
+        pushPlugin.onDestroy();
         super.onDestroy();
     }
 

@@ -82,7 +82,7 @@ public class DonateDialog {
     }
 
     private int priceId(String sku) {
-        return activity.getResources().getIdentifier(sku + "_price", "id", null);
+        return activity.getResources().getIdentifier(sku + "_price", "id", activity.getPackageName());
     }
 
     /** The store's details of the dialog's SKUs. */

@@ -6,6 +6,8 @@ import android.app.PendingIntent;
 import android.content.Context;
 import android.content.Intent;
 import android.os.Bundle;
+import android.os.Handler;
+import android.os.Looper;
 import android.util.Log;
 import com.google.firebase.messaging.FirebaseMessagingService;
 import com.google.firebase.messaging.RemoteMessage;
@@ -29,7 +31,7 @@ public class FCMService extends FirebaseMessagingService implements PushConstant
         if (PushPlugin.isInForeground()) {
             extras.putBoolean(FOREGROUND, true);
             extras.putBoolean(COLDSTART, false);
-            PushPlugin.sendExtras(extras);
+            new Handler(Looper.getMainLooper()).post(() -> PushPlugin.sendExtras(extras));
             return;
         }
         extras.putBoolean(FOREGROUND, false);
@@ -58,7 +60,7 @@ public class FCMService extends FirebaseMessagingService implements PushConstant
                     : PendingIntent.getBroadcast(this, ++requestCode, intent, PendingIntent.FLAG_UPDATE_CURRENT);
             builder.addAction(0, action.getString(TITLE), pending);
         }
-        ((NotificationManager) getSystemService(Context.NOTIFICATION_SERVICE)).notify(getPackageName(), notId, builder.build());
+        ((NotificationManager) getSystemService(Context.NOTIFICATION_SERVICE)).notify(notId, builder.build());
     }
 
     private Intent handler(Bundle extras, int notId, Class<?> target) {

@@ -37,6 +37,9 @@ public class PushPlugin implements PushConstants {
     public void onResume() { foreground = true; }
     public void onPause() { foreground = false; }
 
+    /** The screen is gone: messages wait for the next screen's init call. */
+    public void onDestroy() { pushContext = null; }
+
     /** The page's entry; false (and an error) for an action it does not know. */
     public boolean execute(String action, JSONArray args, JSAdapter callback) {
         Context context = activity.getApplicationContext();
