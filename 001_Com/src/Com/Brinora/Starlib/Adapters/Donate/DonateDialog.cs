@@ -193,8 +193,8 @@ namespace Com.Brinora.Starlib.Adapters.Donate
 		private static void n_Prepare_Ljava_lang_String_IZI(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, bool p2, int p3)
 		{
 			var self = global::Java.Lang.Object.GetObject<DonateDialog>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string text = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			self.Prepare(text, p1, p2, p3);
+			string title = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			self.Prepare(title, p1, p2, p3);
 		}
 
 		[Register("prepare", "(Ljava/lang/String;IZI)V", "GetPrepare_Ljava_lang_String_IZIHandler")]
@@ -441,8 +441,7 @@ namespace Com.Brinora.Starlib.Adapters.Donate
 					native_result = JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "performPostCall", "(Ljava/lang/String;Ljava/util/HashMap;)Ljava/lang/String;"), args);
 				// TransferLocalRef lets GetString free the returned local reference after reading
 				// it. A Java null result comes back as a C# null.
-				var result = JNIEnv.GetString(native_result, JniHandleOwnership.TransferLocalRef);
-				return result;
+				return JNIEnv.GetString(native_result, JniHandleOwnership.TransferLocalRef);
 			}
 			finally
 			{
@@ -461,11 +460,11 @@ namespace Com.Brinora.Starlib.Adapters.Donate
 		private static void n_Verify_Ljava_lang_String_Lcom_brinora_starlib_adapters_donate_util_Purchase_I(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
 		{
 			var self = global::Java.Lang.Object.GetObject<Verifyer>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			string text = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+			string url = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
 			// The purchase is wrapped as a borrowed reference. The managed wrapper may be reused
 			// if one already exists for that Java object.
 			var purchase = global::Java.Lang.Object.GetObject<global::Com.Brinora.Starlib.Adapters.Donate.Util.Purchase>(native_p1, JniHandleOwnership.DoNotTransfer);
-			self.Verify(text, purchase, p2);
+			self.Verify(url, purchase, p2);
 		}
 
 		[Register("verify", "(Ljava/lang/String;Lcom/brinora/starlib/adapters/donate/util/Purchase;I)V", "GetVerify_Ljava_lang_String_Lcom_brinora_starlib_adapters_donate_util_Purchase_IHandler")]

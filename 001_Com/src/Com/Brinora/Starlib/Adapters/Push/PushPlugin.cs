@@ -41,8 +41,8 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // Holds the single MainActivity argument on the stack for the JNI constructor call. It
             // is only valid until this constructor returns.
-            JValue* invoker = stackalloc JValue[1];
-            invoker[0] = new JValue(p0);
+            JValue* args = stackalloc JValue[1];
+            args[0] = new JValue(p0);
 
             // A managed subclass must be created through its own Java type so that its overrides
             // get registered. Only the exact PushPlugin type uses the cached constructor id below.
@@ -51,8 +51,8 @@ namespace Com.Brinora.Starlib.Adapters.Push
                 // SetHandle has to run before FinishCreateInstance. That way the managed peer is
                 // already tied to the Java object when the Java constructor body runs and possibly
                 // calls back into managed code.
-                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/brinora/starlib/MainActivity;)V", invoker), JniHandleOwnership.TransferLocalRef);
-                JNIEnv.FinishCreateInstance(Handle, "(Lcom/brinora/starlib/MainActivity;)V", invoker);
+                SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Lcom/brinora/starlib/MainActivity;)V", args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance(Handle, "(Lcom/brinora/starlib/MainActivity;)V", args);
                 return;
             }
 
@@ -62,8 +62,8 @@ namespace Com.Brinora.Starlib.Adapters.Push
             {
                 id_ctor_Lcom_brinora_starlib_MainActivity_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Lcom/brinora/starlib/MainActivity;)V");
             }
-            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_brinora_starlib_MainActivity_, invoker), JniHandleOwnership.TransferLocalRef);
-            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lcom_brinora_starlib_MainActivity_, invoker);
+            SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Lcom_brinora_starlib_MainActivity_, args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Lcom_brinora_starlib_MainActivity_, args);
         }
 
         public static bool IsActive
@@ -102,31 +102,31 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // Creates a JNI local reference for the action string. It must be freed on every path,
             // hence the try/finally.
-            IntPtr intPtr = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
-                JValue* Invoker = stackalloc JValue[3];
-                Invoker[0] = new JValue(intPtr);
-                Invoker[1] = new JValue(p1);
-                Invoker[2] = new JValue(p2);
+                JValue* args = stackalloc JValue[3];
+                args[0] = new JValue(native_p0);
+                args[1] = new JValue(p1);
+                args[2] = new JValue(p2);
                 // For the exact type, a normal virtual call is correct. For a managed subclass, a
                 // nonvirtual call to the Java base method is needed. Otherwise Java would dispatch
                 // back into the managed override, which would call this base again and loop
                 // forever.
                 if (GetType() == ThresholdType)
                 {
-                    return JNIEnv.CallBooleanMethod(Handle, id_execute_Ljava_lang_String_Lorg_json_JSONArray_Lcom_brinora_starlib_adapters_JSAdapter_, Invoker);
+                    return JNIEnv.CallBooleanMethod(Handle, id_execute_Ljava_lang_String_Lorg_json_JSONArray_Lcom_brinora_starlib_adapters_JSAdapter_, args);
                 }
                 // The method id is looked up against ThresholdClass on every call here and is not
                 // cached.
-                return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "execute", "(Ljava/lang/String;Lorg/json/JSONArray;Lcom/brinora/starlib/adapters/JSAdapter;)Z"), Invoker);
+                return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "execute", "(Ljava/lang/String;Lorg/json/JSONArray;Lcom/brinora/starlib/adapters/JSAdapter;)Z"), args);
             }
             finally
             {
                 // Local references are freed here even if the Java call throws. Skipping this
                 // would fill the thread's local reference table when Execute is called repeatedly
                 // from the same native frame.
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -188,8 +188,7 @@ namespace Com.Brinora.Starlib.Adapters.Push
             string action = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             JSONArray args = Java.Lang.Object.GetObject<JSONArray>(native_p1, JniHandleOwnership.DoNotTransfer);
             JSAdapter adapter = Java.Lang.Object.GetObject<JSAdapter>(native_p2, JniHandleOwnership.DoNotTransfer);
-            bool result = plugin.Execute(action, args, adapter);
-            return result;
+            return plugin.Execute(action, args, adapter);
         }
 
         [Register("sendError", "(Ljava/lang/String;)V", "")]
@@ -202,16 +201,16 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // The string is copied into a new Java string. Its local reference is released in the
             // finally block whether or not sendError throws.
-            IntPtr intPtr = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
-                JValue* ptr = stackalloc JValue[1];
-                ptr[0] = new JValue(intPtr);
-                JNIEnv.CallStaticVoidMethod(class_ref, id_sendError_Ljava_lang_String_, ptr);
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(native_p0);
+                JNIEnv.CallStaticVoidMethod(class_ref, id_sendError_Ljava_lang_String_, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
@@ -225,9 +224,9 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // The JSONObject is passed as its existing Java handle, so no local reference is
             // created here and none needs deleting.
-            JValue* ptr = stackalloc JValue[1];
-            ptr[0] = new JValue(p0);
-            JNIEnv.CallStaticVoidMethod(class_ref, id_sendEvent_Lorg_json_JSONObject_, ptr);
+            JValue* args = stackalloc JValue[1];
+            args[0] = new JValue(p0);
+            JNIEnv.CallStaticVoidMethod(class_ref, id_sendEvent_Lorg_json_JSONObject_, args);
         }
 
         [Register("sendExtras", "(Landroid/os/Bundle;)V", "")]
@@ -240,9 +239,9 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // The Bundle is passed by its Java handle, just as in SendEvent, so no cleanup is
             // needed.
-            JValue* ptr = stackalloc JValue[1];
-            ptr[0] = new JValue(p0);
-            JNIEnv.CallStaticVoidMethod(class_ref, id_sendExtras_Landroid_os_Bundle_, ptr);
+            JValue* args = stackalloc JValue[1];
+            args[0] = new JValue(p0);
+            JNIEnv.CallStaticVoidMethod(class_ref, id_sendExtras_Landroid_os_Bundle_, args);
         }
 
         [Register("setApplicationIconBadgeNumber", "(Landroid/content/Context;I)V", "")]
@@ -255,10 +254,10 @@ namespace Com.Brinora.Starlib.Adapters.Push
 
             // Two arguments in the order of the Java signature, a Context followed by an int. The
             // int is passed as a Java int unchanged, with no range check on this side.
-            JValue* ptr = stackalloc JValue[2];
-            ptr[0] = new JValue(p0);
-            ptr[1] = new JValue(p1);
-            JNIEnv.CallStaticVoidMethod(class_ref, id_setApplicationIconBadgeNumber_Landroid_content_Context_I, ptr);
+            JValue* args = stackalloc JValue[2];
+            args[0] = new JValue(p0);
+            args[1] = new JValue(p1);
+            JNIEnv.CallStaticVoidMethod(class_ref, id_setApplicationIconBadgeNumber_Landroid_content_Context_I, args);
         }
 
         /// <summary>
@@ -273,16 +272,16 @@ namespace Com.Brinora.Starlib.Adapters.Push
                 id_setRegistrationID_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "setRegistrationID", "(Ljava/lang/String;)V");
             }
 
-            IntPtr intPtr = JNIEnv.NewString(p0);
+            IntPtr native_p0 = JNIEnv.NewString(p0);
             try
             {
-                JValue* ptr = stackalloc JValue[1];
-                ptr[0] = new JValue(intPtr);
-                JNIEnv.CallStaticVoidMethod(class_ref, id_setRegistrationID_Ljava_lang_String_, ptr);
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(native_p0);
+                JNIEnv.CallStaticVoidMethod(class_ref, id_setRegistrationID_Ljava_lang_String_, args);
             }
             finally
             {
-                JNIEnv.DeleteLocalRef(intPtr);
+                JNIEnv.DeleteLocalRef(native_p0);
             }
         }
 
