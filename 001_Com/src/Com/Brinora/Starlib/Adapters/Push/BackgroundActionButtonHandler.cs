@@ -139,208 +139,208 @@ namespace Com.Brinora.Starlib.Adapters.Push
 		public static class InterfaceConsts {
 
 			[global::Android.Runtime.Register ("ACTIONS")]
-			public const string Actions = (string) "actions";
+			public const string Actions = "actions";
 
 			[global::Android.Runtime.Register ("ACTION_CALLBACK")]
-			public const string ActionCallback = (string) "actionCallback";
+			public const string ActionCallback = "actionCallback";
 
 			[global::Android.Runtime.Register ("ADDITIONAL_DATA")]
-			public const string AdditionalData = (string) "additionalData";
+			public const string AdditionalData = "additionalData";
 
 			[global::Android.Runtime.Register ("ALERT")]
-			public const string Alert = (string) "alert";
+			public const string Alert = "alert";
 
 			[global::Android.Runtime.Register ("ANDROID")]
-			public const string Android = (string) "android";
+			public const string Android = "android";
 
 			[global::Android.Runtime.Register ("BADGE")]
-			public const string Badge = (string) "badge";
+			public const string Badge = "badge";
 
 			[global::Android.Runtime.Register ("BODY")]
-			public const string Body = (string) "body";
+			public const string Body = "body";
 
 			[global::Android.Runtime.Register ("CALLBACK")]
-			public const string Callback = (string) "callback";
+			public const string Callback = "callback";
 
 			[global::Android.Runtime.Register ("CLEAR_ALL_NOTIFICATIONS")]
-			public const string ClearAllNotifications = (string) "clearAllNotifications";
+			public const string ClearAllNotifications = "clearAllNotifications";
 
 			[global::Android.Runtime.Register ("CLEAR_BADGE")]
-			public const string ClearBadge = (string) "clearBadge";
+			public const string ClearBadge = "clearBadge";
 
 			[global::Android.Runtime.Register ("CLEAR_NOTIFICATIONS")]
-			public const string ClearNotifications = (string) "clearNotifications";
+			public const string ClearNotifications = "clearNotifications";
 
 			[global::Android.Runtime.Register ("COLDSTART")]
-			public const string Coldstart = (string) "coldstart";
+			public const string Coldstart = "coldstart";
 
 			[global::Android.Runtime.Register ("COLLAPSE_KEY")]
-			public const string CollapseKey = (string) "collapse_key";
+			public const string CollapseKey = "collapse_key";
 
 			[global::Android.Runtime.Register ("COM_ADOBE_PHONEGAP_PUSH")]
-			public const string ComAdobePhonegapPush = (string) "com.adobe.phonegap.push";
+			public const string ComAdobePhonegapPush = "com.adobe.phonegap.push";
 
 			[global::Android.Runtime.Register ("CONTENT_AVAILABLE")]
-			public const string ContentAvailable = (string) "content-available";
+			public const string ContentAvailable = "content-available";
 
 			[global::Android.Runtime.Register ("COUNT")]
-			public const string Count = (string) "count";
+			public const string Count = "count";
 
 			[global::Android.Runtime.Register ("DRAWABLE")]
-			public const string Drawable = (string) "drawable";
+			public const string Drawable = "drawable";
 
 			[global::Android.Runtime.Register ("EXIT")]
-			public const string Exit = (string) "exit";
+			public const string Exit = "exit";
 
 			[global::Android.Runtime.Register ("FINISH")]
-			public const string Finish = (string) "finish";
+			public const string Finish = "finish";
 
 			[global::Android.Runtime.Register ("FORCE_SHOW")]
-			public const string ForceShow = (string) "forceShow";
+			public const string ForceShow = "forceShow";
 
 			[global::Android.Runtime.Register ("FORCE_START")]
-			public const string ForceStart = (string) "force-start";
+			public const string ForceStart = "force-start";
 
 			[global::Android.Runtime.Register ("FOREGROUND")]
-			public const string Foreground = (string) "foreground";
+			public const string Foreground = "foreground";
 
 			[global::Android.Runtime.Register ("FROM")]
-			public const string From = (string) "from";
+			public const string From = "from";
 
 			[global::Android.Runtime.Register ("GCM")]
-			public const string Gcm = (string) "GCM";
+			public const string Gcm = "GCM";
 
 			[global::Android.Runtime.Register ("GCM_N")]
-			public const string GcmN = (string) "gcm.n.";
+			public const string GcmN = "gcm.n.";
 
 			[global::Android.Runtime.Register ("GCM_NOTIFICATION")]
-			public const string GcmNotification = (string) "gcm.notification";
+			public const string GcmNotification = "gcm.notification";
 
 			[global::Android.Runtime.Register ("GCM_NOTIFICATION_BODY")]
-			public const string GcmNotificationBody = (string) "gcm.notification.body";
+			public const string GcmNotificationBody = "gcm.notification.body";
 
 			[global::Android.Runtime.Register ("HAS_PERMISSION")]
-			public const string HasPermission = (string) "hasPermission";
+			public const string HasPermission = "hasPermission";
 
 			[global::Android.Runtime.Register ("ICON")]
-			public const string Icon = (string) "icon";
+			public const string Icon = "icon";
 
 			[global::Android.Runtime.Register ("ICON_COLOR")]
-			public const string IconColor = (string) "iconColor";
+			public const string IconColor = "iconColor";
 
 			[global::Android.Runtime.Register ("IMAGE")]
-			public const string Image = (string) "image";
+			public const string Image = "image";
 
 			[global::Android.Runtime.Register ("INITIALIZE")]
-			public const string Initialize = (string) "init";
+			public const string Initialize = "init";
 
 			[global::Android.Runtime.Register ("INLINE_REPLY")]
-			public const string InlineReply = (string) "inlineReply";
+			public const string InlineReply = "inlineReply";
 
 			[global::Android.Runtime.Register ("LED_COLOR")]
-			public const string LedColor = (string) "ledColor";
+			public const string LedColor = "ledColor";
 
 			[global::Android.Runtime.Register ("LOC_DATA")]
-			public const string LocData = (string) "locData";
+			public const string LocData = "locData";
 
 			[global::Android.Runtime.Register ("LOC_KEY")]
-			public const string LocKey = (string) "locKey";
+			public const string LocKey = "locKey";
 
 			[global::Android.Runtime.Register ("MESSAGE")]
-			public const string Message = (string) "message";
+			public const string Message = "message";
 
 			[global::Android.Runtime.Register ("MSGCNT")]
-			public const string Msgcnt = (string) "msgcnt";
+			public const string Msgcnt = "msgcnt";
 
 			[global::Android.Runtime.Register ("NOT_ID")]
-			public const string NotId = (string) "notId";
+			public const string NotId = "notId";
 
 			[global::Android.Runtime.Register ("PARSE_COM_DATA")]
-			public const string ParseComData = (string) "data";
+			public const string ParseComData = "data";
 
 			[global::Android.Runtime.Register ("PICTURE")]
-			public const string Picture = (string) "picture";
+			public const string Picture = "picture";
 
 			[global::Android.Runtime.Register ("PRIORITY")]
-			public const string Priority = (string) "priority";
+			public const string Priority = "priority";
 
 			[global::Android.Runtime.Register ("PUSH_BUNDLE")]
-			public const string PushBundle = (string) "pushBundle";
+			public const string PushBundle = "pushBundle";
 
 			[global::Android.Runtime.Register ("REGISTRATION_ID")]
-			public const string RegistrationId = (string) "registrationId";
+			public const string RegistrationId = "registrationId";
 
 			[global::Android.Runtime.Register ("SENDER_ID")]
-			public const string SenderId = (string) "senderID";
+			public const string SenderId = "senderID";
 
 			[global::Android.Runtime.Register ("SET_APPLICATION_ICON_BADGE_NUMBER")]
-			public const string SetApplicationIconBadgeNumber = (string) "setApplicationIconBadgeNumber";
+			public const string SetApplicationIconBadgeNumber = "setApplicationIconBadgeNumber";
 
 			[global::Android.Runtime.Register ("SOUND")]
-			public const string Sound = (string) "sound";
+			public const string Sound = "sound";
 
 			[global::Android.Runtime.Register ("SOUNDNAME")]
-			public const string Soundname = (string) "soundname";
+			public const string Soundname = "soundname";
 
 			[global::Android.Runtime.Register ("SOUND_DEFAULT")]
-			public const string SoundDefault = (string) "default";
+			public const string SoundDefault = "default";
 
 			[global::Android.Runtime.Register ("SOUND_RINGTONE")]
-			public const string SoundRingtone = (string) "ringtone";
+			public const string SoundRingtone = "ringtone";
 
 			[global::Android.Runtime.Register ("START_IN_BACKGROUND")]
-			public const string StartInBackground = (string) "cdvStartInBackground";
+			public const string StartInBackground = "cdvStartInBackground";
 
 			[global::Android.Runtime.Register ("STYLE")]
-			public const string Style = (string) "style";
+			public const string Style = "style";
 
 			[global::Android.Runtime.Register ("STYLE_INBOX")]
-			public const string StyleInbox = (string) "inbox";
+			public const string StyleInbox = "inbox";
 
 			[global::Android.Runtime.Register ("STYLE_PICTURE")]
-			public const string StylePicture = (string) "picture";
+			public const string StylePicture = "picture";
 
 			[global::Android.Runtime.Register ("STYLE_TEXT")]
-			public const string StyleText = (string) "text";
+			public const string StyleText = "text";
 
 			[global::Android.Runtime.Register ("SUBSCRIBE")]
-			public const string Subscribe = (string) "subscribe";
+			public const string Subscribe = "subscribe";
 
 			[global::Android.Runtime.Register ("SUMMARY_TEXT")]
-			public const string SummaryText = (string) "summaryText";
+			public const string SummaryText = "summaryText";
 
 			[global::Android.Runtime.Register ("TITLE")]
-			public const string Title = (string) "title";
+			public const string Title = "title";
 
 			[global::Android.Runtime.Register ("TOPICS")]
-			public const string Topics = (string) "topics";
+			public const string Topics = "topics";
 
 			[global::Android.Runtime.Register ("TWILIO_BODY")]
-			public const string TwilioBody = (string) "twi_body";
+			public const string TwilioBody = "twi_body";
 
 			[global::Android.Runtime.Register ("TWILIO_SOUND")]
-			public const string TwilioSound = (string) "twi_sound";
+			public const string TwilioSound = "twi_sound";
 
 			[global::Android.Runtime.Register ("TWILIO_TITLE")]
-			public const string TwilioTitle = (string) "twi_title";
+			public const string TwilioTitle = "twi_title";
 
 			[global::Android.Runtime.Register ("UA_PREFIX")]
-			public const string UaPrefix = (string) "com.urbanairship.push";
+			public const string UaPrefix = "com.urbanairship.push";
 
 			[global::Android.Runtime.Register ("UNREGISTER")]
-			public const string Unregister = (string) "unregister";
+			public const string Unregister = "unregister";
 
 			[global::Android.Runtime.Register ("UNSUBSCRIBE")]
-			public const string Unsubscribe = (string) "unsubscribe";
+			public const string Unsubscribe = "unsubscribe";
 
 			[global::Android.Runtime.Register ("VIBRATE")]
-			public const string Vibrate = (string) "vibrate";
+			public const string Vibrate = "vibrate";
 
 			[global::Android.Runtime.Register ("VIBRATION_PATTERN")]
-			public const string VibrationPattern = (string) "vibrationPattern";
+			public const string VibrationPattern = "vibrationPattern";
 
 			[global::Android.Runtime.Register ("VISIBILITY")]
-			public const string Visibility = (string) "visibility";
+			public const string Visibility = "visibility";
 		}
 	}
 }

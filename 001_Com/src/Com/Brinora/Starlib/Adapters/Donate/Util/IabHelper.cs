@@ -1634,147 +1634,147 @@ namespace Com.Brinora.Starlib.Adapters.Donate.Util
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_BILLING_UNAVAILABLE']"
 		[Register ("BILLING_RESPONSE_RESULT_BILLING_UNAVAILABLE")]
-		public const int BillingResponseResultBillingUnavailable = (int) 3;
+		public const int BillingResponseResultBillingUnavailable = 3;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_DEVELOPER_ERROR']"
 		[Register ("BILLING_RESPONSE_RESULT_DEVELOPER_ERROR")]
-		public const int BillingResponseResultDeveloperError = (int) 5;
+		public const int BillingResponseResultDeveloperError = 5;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_ERROR']"
 		[Register ("BILLING_RESPONSE_RESULT_ERROR")]
-		public const int BillingResponseResultError = (int) 6;
+		public const int BillingResponseResultError = 6;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_ITEM_ALREADY_OWNED']"
 		[Register ("BILLING_RESPONSE_RESULT_ITEM_ALREADY_OWNED")]
-		public const int BillingResponseResultItemAlreadyOwned = (int) 7;
+		public const int BillingResponseResultItemAlreadyOwned = 7;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_ITEM_NOT_OWNED']"
 		[Register ("BILLING_RESPONSE_RESULT_ITEM_NOT_OWNED")]
-		public const int BillingResponseResultItemNotOwned = (int) 8;
+		public const int BillingResponseResultItemNotOwned = 8;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_ITEM_UNAVAILABLE']"
 		[Register ("BILLING_RESPONSE_RESULT_ITEM_UNAVAILABLE")]
-		public const int BillingResponseResultItemUnavailable = (int) 4;
+		public const int BillingResponseResultItemUnavailable = 4;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_OK']"
 		[Register ("BILLING_RESPONSE_RESULT_OK")]
-		public const int BillingResponseResultOk = (int) 0;
+		public const int BillingResponseResultOk = 0;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_SERVICE_UNAVAILABLE']"
 		[Register ("BILLING_RESPONSE_RESULT_SERVICE_UNAVAILABLE")]
-		public const int BillingResponseResultServiceUnavailable = (int) 2;
+		public const int BillingResponseResultServiceUnavailable = 2;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='BILLING_RESPONSE_RESULT_USER_CANCELED']"
 		[Register ("BILLING_RESPONSE_RESULT_USER_CANCELED")]
-		public const int BillingResponseResultUserCanceled = (int) 1;
+		public const int BillingResponseResultUserCanceled = 1;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERROR_CODES_BASE']"
 		[Register ("ERROR_CODES_BASE")]
-		public const int ErrorCodesBase = (int) 6777000;
+		public const int ErrorCodesBase = 6777000;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_BAD_RESPONSE']"
 		[Register ("ERR_BAD_RESPONSE")]
-		public const int ErrBadResponse = (int) 6777018;
+		public const int ErrBadResponse = 6777018;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_CANCELLED']"
 		[Register ("ERR_CANCELLED")]
-		public const int ErrCancelled = (int) 6777006;
+		public const int ErrCancelled = 6777006;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_COMMUNICATION']"
 		[Register ("ERR_COMMUNICATION")]
-		public const int ErrCommunication = (int) 6777014;
+		public const int ErrCommunication = 6777014;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_FINISH']"
 		[Register ("ERR_FINISH")]
-		public const int ErrFinish = (int) 6777013;
+		public const int ErrFinish = 6777013;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_LOAD']"
 		[Register ("ERR_LOAD")]
-		public const int ErrLoad = (int) 6777002;
+		public const int ErrLoad = 6777002;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_MISSING_TOKEN']"
 		[Register ("ERR_MISSING_TOKEN")]
-		public const int ErrMissingToken = (int) 6777016;
+		public const int ErrMissingToken = 6777016;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_PURCHASE']"
 		[Register ("ERR_PURCHASE")]
-		public const int ErrPurchase = (int) 6777003;
+		public const int ErrPurchase = 6777003;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_REFRESH']"
 		[Register ("ERR_REFRESH")]
-		public const int ErrRefresh = (int) 6777019;
+		public const int ErrRefresh = 6777019;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_SETUP']"
 		[Register ("ERR_SETUP")]
-		public const int ErrSetup = (int) 6777001;
+		public const int ErrSetup = 6777001;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_SUBSCRIPTIONS_NOT_AVAILABLE']"
 		[Register ("ERR_SUBSCRIPTIONS_NOT_AVAILABLE")]
-		public const int ErrSubscriptionsNotAvailable = (int) 6777015;
+		public const int ErrSubscriptionsNotAvailable = 6777015;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_SUBSCRIPTION_UPDATE_NOT_AVAILABLE']"
 		[Register ("ERR_SUBSCRIPTION_UPDATE_NOT_AVAILABLE")]
-		public const int ErrSubscriptionUpdateNotAvailable = (int) 6777022;
+		public const int ErrSubscriptionUpdateNotAvailable = 6777022;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_UNKNOWN']"
 		[Register ("ERR_UNKNOWN")]
-		public const int ErrUnknown = (int) 6777010;
+		public const int ErrUnknown = 6777010;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ERR_VERIFICATION_FAILED']"
 		[Register ("ERR_VERIFICATION_FAILED")]
-		public const int ErrVerificationFailed = (int) 6777017;
+		public const int ErrVerificationFailed = 6777017;
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='GET_SKU_DETAILS_ITEM_LIST']"
 		[Register ("GET_SKU_DETAILS_ITEM_LIST")]
-		public const string GetSkuDetailsItemList = (string) "ITEM_ID_LIST";
+		public const string GetSkuDetailsItemList = "ITEM_ID_LIST";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='GET_SKU_DETAILS_ITEM_TYPE_LIST']"
 		[Register ("GET_SKU_DETAILS_ITEM_TYPE_LIST")]
-		public const string GetSkuDetailsItemTypeList = (string) "ITEM_TYPE_LIST";
+		public const string GetSkuDetailsItemTypeList = "ITEM_TYPE_LIST";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='INAPP_CONTINUATION_TOKEN']"
 		[Register ("INAPP_CONTINUATION_TOKEN")]
-		public const string InappContinuationToken = (string) "INAPP_CONTINUATION_TOKEN";
+		public const string InappContinuationToken = "INAPP_CONTINUATION_TOKEN";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ITEM_TYPE_INAPP']"
 		[Register ("ITEM_TYPE_INAPP")]
-		public const string ItemTypeInapp = (string) "inapp";
+		public const string ItemTypeInapp = "inapp";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='ITEM_TYPE_SUBS']"
 		[Register ("ITEM_TYPE_SUBS")]
-		public const string ItemTypeSubs = (string) "subs";
+		public const string ItemTypeSubs = "subs";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_BUY_INTENT']"
 		[Register ("RESPONSE_BUY_INTENT")]
-		public const string ResponseBuyIntent = (string) "BUY_INTENT";
+		public const string ResponseBuyIntent = "BUY_INTENT";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_CODE']"
 		[Register ("RESPONSE_CODE")]
-		public const string ResponseCode = (string) "RESPONSE_CODE";
+		public const string ResponseCode = "RESPONSE_CODE";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_GET_SKU_DETAILS_LIST']"
 		[Register ("RESPONSE_GET_SKU_DETAILS_LIST")]
-		public const string ResponseGetSkuDetailsList = (string) "DETAILS_LIST";
+		public const string ResponseGetSkuDetailsList = "DETAILS_LIST";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_INAPP_ITEM_LIST']"
 		[Register ("RESPONSE_INAPP_ITEM_LIST")]
-		public const string ResponseInappItemList = (string) "INAPP_PURCHASE_ITEM_LIST";
+		public const string ResponseInappItemList = "INAPP_PURCHASE_ITEM_LIST";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_INAPP_PURCHASE_DATA']"
 		[Register ("RESPONSE_INAPP_PURCHASE_DATA")]
-		public const string ResponseInappPurchaseData = (string) "INAPP_PURCHASE_DATA";
+		public const string ResponseInappPurchaseData = "INAPP_PURCHASE_DATA";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_INAPP_PURCHASE_DATA_LIST']"
 		[Register ("RESPONSE_INAPP_PURCHASE_DATA_LIST")]
-		public const string ResponseInappPurchaseDataList = (string) "INAPP_PURCHASE_DATA_LIST";
+		public const string ResponseInappPurchaseDataList = "INAPP_PURCHASE_DATA_LIST";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_INAPP_SIGNATURE']"
 		[Register ("RESPONSE_INAPP_SIGNATURE")]
-		public const string ResponseInappSignature = (string) "INAPP_DATA_SIGNATURE";
+		public const string ResponseInappSignature = "INAPP_DATA_SIGNATURE";
 
 		// Metadata.xml XPath constant reference: path="/api/package[@name='com.brinora.starlib.adapters.donate.util']/class[@name='IabHelper']/field[@name='RESPONSE_INAPP_SIGNATURE_LIST']"
 		[Register ("RESPONSE_INAPP_SIGNATURE_LIST")]
-		public const string ResponseInappSignatureList = (string) "INAPP_DATA_SIGNATURE_LIST";
+		public const string ResponseInappSignatureList = "INAPP_DATA_SIGNATURE_LIST";
 		#region Mono Xamarin Event Implementors
 
 		/// <summary>
